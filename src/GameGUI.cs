@@ -1,0 +1,25 @@
+using UnityEngine;
+
+public class GameGUI : GUIScreen
+{
+	private void OnGUI()
+	{
+		// FPS comes from the last frame alone, so a 0.02 second frame reads 50.
+		int fps = (int)(1F / Time.deltaTime);
+
+		GUILayout.Box("FPS " + fps);
+
+		// The label is sized to fit the "+" text, then centred on the screen.
+		Vector2 skullSize = GUI.skin.label.CalcSize(new GUIContent("+"));
+
+		GUI.Label(new Rect(0, 0, skullSize.x, skullSize.y) { center = new Vector2(Screen.width, Screen.height) / 2 }, "skull icon");
+	}
+
+	private void Update()
+	{
+		if (GameState.IsPause)
+		{
+			SetScreen<PauseGUI>();
+		}
+	}
+}
