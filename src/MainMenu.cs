@@ -1,8 +1,6 @@
 using UnityEngine;
 using ChartboostSDK;
-using UnityEngine.UI;
 using AppodealAds.Unity.Api;
-using AppodealAds.Unity.Common;
 
 public class MainMenu : MonoBehaviour
 {
@@ -29,7 +27,7 @@ public class MainMenu : MonoBehaviour
 	
 	public void LoadWorld()
 	{
-
+		gameObject.AddComponent<LoadMapGUI>();
 	}
 
 	public void KillApp()

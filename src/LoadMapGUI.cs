@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class LoadMapGUI : GUIScreen
+{
+	private void OnGUI()
+	{
+		if (GUILayout.Button("Back"))
+		{
+			SetScreen<MainMenuGUI>();
+		}
+	}
+}
