@@ -9,8 +9,8 @@ public class GameGUI : GUIScreen
 
 		GUILayout.Box("FPS " + fps);
 
-		// The label is sized to fit the "+" text, then centred on the screen.
-		Vector2 skullSize = GUI.skin.label.CalcSize(new GUIContent("+"));
+		// The label is sized to fit its text, then centred on the screen.
+		Vector2 skullSize = GUI.skin.label.CalcSize(new GUIContent("skull icon"));
 
 		GUI.Label(new Rect(0, 0, skullSize.x, skullSize.y) { center = new Vector2(Screen.width, Screen.height) / 2 }, "skull icon");
 	}
